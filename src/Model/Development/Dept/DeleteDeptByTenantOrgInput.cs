@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace BelteLin.RPC.Model.Development
+{
+    public class DeleteDeptByTenantOrgInput
+    {
+        public List<string> OrgIds { get; set; }
+    }
+}
