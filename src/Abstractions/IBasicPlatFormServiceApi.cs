@@ -2,6 +2,7 @@ using BelteLin.RPC.Model.BasicPlatForm.AutoCode;
 using BelteLin.RPC.Model.BasicPlatForm.SimpleFlow;
 using BelteLin.RPC.Model.Permission;
 using BelteLin.RefitApi.Model.Permission;
+using Refit;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
@@ -15,14 +16,16 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="configBusinessCode"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<InitBusinessInfoModel>> GetConfigBusinessInfo(string configBusinessCode,  string authorization);
+        [Get("/api/SimpleFlow/GetConfigBusinessInfo")]
+        Task<ResponseBag<InitBusinessInfoModel>> GetConfigBusinessInfo(string configBusinessCode,  [Header("Authorization")] string authorization);
         /// <summary>
         /// 启动业务流程
         /// </summary>
         /// <param name="model"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<StartBusinessInstanceOutput>> StartBusinessInstance(StartBusinessInstanceInput model, string authorization);
+        [Post("/api/SimpleFlow/StartBusinessInstance")]
+        Task<ResponseBag<StartBusinessInstanceOutput>> StartBusinessInstance(StartBusinessInstanceInput model, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 保存业务暂存表单
@@ -30,13 +33,15 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="model"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<bool>> SaveBusinessSavedForm(RuntimeBusinessSavedFormModel model, string authorization);
+        [Post("/api/SimpleFlow/SaveBusinessSavedForm")]
+        Task<ResponseBag<bool>> SaveBusinessSavedForm(RuntimeBusinessSavedFormModel model, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 保存业务暂存表单
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
+        [Post("/api/SimpleFlow/SaveBusinessSavedFormNoToken")]
         Task<ResponseBag<bool>> SaveBusinessSavedFormNoToken(RuntimeBusinessSavedFormNoTokenModel model);
 
         /// <summary>
@@ -45,6 +50,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="businesscode"></param>
         /// <param name="tenant_id"></param>
         /// <returns></returns>
+        [Get("/api/SimpleFlow/GetBusinessFormList")]
         Task<ResponseBag<List<WF_Config_BusinessFormModel>>> GetBusinessFormList(string businesscode, string tenant_id);
 
         /// <summary>
@@ -53,7 +59,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="businessInstanceId"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<List<RuntimeFileGroupInstanceModel>>> GetFileGroupInfo(string businessInstanceId,  string authorization);
+        [Get("/api/SimpleFlow/GetFileGroupInfo")]
+        Task<ResponseBag<List<RuntimeFileGroupInstanceModel>>> GetFileGroupInfo(string businessInstanceId,  [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 添加业务材料
@@ -61,7 +68,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="filesInfoModel"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<List<RuntimeFileGroupInstanceModel>>> AddFileGourpInstanceList(List<CreateFileGroupInstanceModel> filesInfoModel, string authorization);
+        [Post("/api/SimpleFlow/AddFileGourpInstanceList")]
+        Task<ResponseBag<List<RuntimeFileGroupInstanceModel>>> AddFileGourpInstanceList(List<CreateFileGroupInstanceModel> filesInfoModel, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 获取业务当前阶段
@@ -69,13 +77,15 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="businessInstanceId"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<int>> GetCurrentProcessPhaseType(string businessInstanceId,  string authorization);
+        [Get("/api/SimpleFlow/GetCurrentProcessPhaseType")]
+        Task<ResponseBag<int>> GetCurrentProcessPhaseType(string businessInstanceId,  [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 三员协查
         /// </summary>
         /// <param name="filterModel"></param>
         /// <returns></returns>
+        [Post("/api/SimpleFlow/SetDeptFilter")]
         Task<ResponseBag<string>> SetDeptFilter(SetDeptFilterModel filterModel);
 
         /// <summary>
@@ -84,12 +94,14 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="excludephaseDto"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<string>> ProcessesExcludephase(RuntimeExcludePhaseModel excludephaseDto, string authorization);
+        [Post("/api/SimpleFlow/ProcessesExcludephase")]
+        Task<ResponseBag<string>> ProcessesExcludephase(RuntimeExcludePhaseModel excludephaseDto, [Header("Authorization")] string authorization);
         /// <summary>
         /// 不处理（无授权token）
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
+        [Post("/api/SimpleFlow/ProcessesNoAuthExcludephase")]
         Task<ResponseBag<string>> ProcessesNoAuthExcludephase(RuntimeExcludePhaseModel model);
 
         /// <summary>
@@ -100,6 +112,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="user_id"></param>
         /// <param name="user_name"></param>
         /// <returns></returns>
+        [Delete("/api/SimpleFlow/BusinessInstanceDelete")]
         Task<ResponseBag<string>> BusinessInstanceDelete(string business_instance_id, string tenant_id, string user_id, string user_name);
 
         /// <summary>
@@ -108,6 +121,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="config_phase_id"></param>
         /// <param name="tenant_id"></param>
         /// <returns></returns>
+        [Put("/api/SimpleFlow/UpdateBusinessPhase")]
         Task<ResponseBag<string>> UpdateBusinessPhase(string config_phase_id, string tenant_id);
 
         /// <summary>
@@ -116,6 +130,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="businessInstanceId"></param>
         /// <param name="tenant_id"></param>
         /// <returns></returns>
+        [Get("/api/SimpleFlow/GetCrossTenantIds")]
         Task<ResponseBag<List<string>>> GetCrossTenantIds(string businessInstanceId, string tenant_id);
 
         #region 用户接口
@@ -125,7 +140,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="userId"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<UserDetailViewModel>> GetUserInfo(string userId, string authorization);
+        [Get("/api/Permission/GetUserInfo")]
+        Task<ResponseBag<UserDetailViewModel>> GetUserInfo(string userId, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 获取用户信息
@@ -134,7 +150,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="tenant_id"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<UserDetailViewModel>> GetUserInfoById(string userId, string tenant_id, string authorization);
+        [Get("/api/Permission/GetUserInfoById")]
+        Task<ResponseBag<UserDetailViewModel>> GetUserInfoById(string userId, string tenant_id, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 获取人员信息（无授权token）
@@ -142,6 +159,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="mobile"></param>
         /// <param name="tenant_id"></param>
         /// <returns></returns>
+        [Get("/api/Permission/GetUserInfoByMobile")]
         Task<ResponseBag<UserViewModel>> GetUserInfoByMobile(string mobile, string tenant_id);
 
         /// <summary>
@@ -150,7 +168,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="userIds"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<Dictionary<string, string>>> GetSignPicture(string userIds, string authorization);
+        [Get("/api/Permission/GetSignPicture")]
+        Task<ResponseBag<Dictionary<string, string>>> GetSignPicture(string userIds, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 获取用户登录信息
@@ -159,6 +178,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="tenantId"></param>
         /// <param name="treeId"></param>
         /// <returns></returns>
+        [Get("/api/Permission/GetLoginInfo")]
         Task<ResponseBag<UserLoginInfoViewModel>> GetLoginInfo(string userId, string tenantId, string treeId = "");
 
         /// <summary>
@@ -168,7 +188,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="rolecodes"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<List<Role_UserOutPut>>> GetRoleUsersByCode(string rolecodes, string authorization);
+        [Get("/api/Permission/GetRoleUsersByCode")]
+        Task<ResponseBag<List<Role_UserOutPut>>> GetRoleUsersByCode(string rolecodes, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 获取角色下人员
@@ -177,6 +198,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="rolecodes"></param>
         /// <param name="tenant_id"></param>
         /// <returns></returns>
+        [Get("/api/Permission/GetRoleUsersByCodeNonToken")]
         Task<ResponseBag<List<Role_UserOutPut>>> GetRoleUsersByCodeNonToken(string rolecodes, string tenant_id);
 
         /// <summary>
@@ -185,7 +207,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="deptid"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<Page<UserDeptRoleViewModel>>> GetDeptUsersByid(string deptid, string authorization);
+        [Get("/api/Permission/GetDeptUsersByid")]
+        Task<ResponseBag<Page<UserDeptRoleViewModel>>> GetDeptUsersByid(string deptid, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 获取人员部门机构信息
@@ -194,7 +217,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="deptids"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<List<UserAndDeptInfoViewModel>>> GetUserDeptInfo(string deptids, string authorization);
+        [Get("/api/Permission/GetUserDeptInfo")]
+        Task<ResponseBag<List<UserAndDeptInfoViewModel>>> GetUserDeptInfo(string deptids, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 前置环节根据部门角色获取人员 
@@ -203,6 +227,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="rolecodes"></param>
         /// <param name="tenant_id"></param>
         /// <returns></returns>
+        [Get("/api/Permission/GetUsersByDeptRole")]
         Task<ResponseBag<List<FormUserViewModel>>> GetUsersByDeptRole(string dept_id, string rolecodes, string tenant_id);
 
         /// <summary>
@@ -212,7 +237,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="deptId"></param>
         /// <param name="search"></param>
         /// <returns></returns>
-        Task<ResponseBag<List<GetContactsOutput>>> GetContactsList(string authorization, string deptId = "", string search = "");
+        [Get("/api/Permission/GetContactsList")]
+        Task<ResponseBag<List<GetContactsOutput>>> GetContactsList([Header("Authorization")] string authorization, string deptId = "", string search = "");
         #endregion
 
         #region 组织接口
@@ -222,13 +248,15 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="deptid"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<Sys_Dept>> GetDept(string deptid, string authorization);
+        [Get("/api/Permission/GetDept")]
+        Task<ResponseBag<Sys_Dept>> GetDept(string deptid, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 根据部门获取部门用户公司详细信息
         /// </summary>
         /// <param name="id"></param>
         /// <returns></returns>
+        [Get("/api/Permission/GetUserOrgInfo")]
         Task<ResponseBag<UserOrgInfo>> GetUserOrgInfo(string id);
 
         /// <summary>
@@ -236,6 +264,7 @@ namespace BelteLin.RPC.Abstractions
         /// </summary>
         /// <param name="id"></param>
         /// <returns></returns>
+        [Get("/api/Permission/GetAllParent")]
         Task<ResponseBag<OrgTreeViewModel>> GetAllParent(string id);
 
         /// <summary>
@@ -244,6 +273,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="id">查询第三方：部门传dept_id 公司传org_id，查询公司可传空值</param>
         /// <param name="get_type"> 获取类型，1-公司，2-部门</param>
         /// <returns></returns>
+        [Get("/api/Permission/GetOrgChild")]
         Task<ResponseBag<dynamic>> GetOrgChild(string id, int get_type);
 
         /// <summary>
@@ -253,7 +283,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="org_id">id值</param>
         /// <param name="org_type">0是公司，2是部门</param>
         /// <returns></returns>
-        Task<ResponseBag<dynamic>> GetOrgType(string authorization, string org_id, int org_type);
+        [Get("/api/Permission/GetOrgType")]
+        Task<ResponseBag<dynamic>> GetOrgType([Header("Authorization")] string authorization, string org_id, int org_type);
 
         #endregion
 
@@ -263,7 +294,8 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="code"></param>
         /// <param name="authorization"></param>
         /// <returns></returns>
-        Task<ResponseBag<GenerateAutoCodeOutPut>> GenerateAutoCode(string code, string authorization);
+        [Post("/api/AutoCode/GenerateAutoCode")]
+        Task<ResponseBag<GenerateAutoCodeOutPut>> GenerateAutoCode(string code, [Header("Authorization")] string authorization);
 
         /// <summary>
         /// 生成编码(不带token)
@@ -271,6 +303,7 @@ namespace BelteLin.RPC.Abstractions
         /// <param name="tenantId"></param>
         /// <param name="code"></param>
         /// <returns></returns>
+        [Post("/api/AutoCode/GenerateAutoCodeNoToken")]
         Task<ResponseBag<GenerateAutoCodeOutPut>> GenerateAutoCodeNoToken(string tenantId, string code);
     }
 }
