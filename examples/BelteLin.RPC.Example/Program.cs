@@ -1,6 +1,8 @@
 // 示例：调用方的做法，从配置注册 RPC 客户端，再调用基础平台服务（此处为 stubs/ 中的替身）。
 // 配置取自 appsettings.json，可在命令行覆盖，例如 --RPC:BasicPlatFormService=http://127.0.0.1:5080
+using System.Text.Encodings.Web;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 using BelteLin.RPC;
 using BelteLin.RPC.Abstractions;
 using BelteLin.RPC.Model.BasicPlatForm.SimpleFlow;
@@ -17,7 +19,8 @@ var api = services.BuildServiceProvider().GetRequiredService<IBasicPlatFormServi
 
 var example = configuration.GetSection("Example");
 var token = example["Authorization"];
-void Print(string call, object result) => Console.WriteLine($"{call}: {JsonSerializer.Serialize(result, new JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping })}");
+var json = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping, DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull };
+void Print(string call, object result) => Console.WriteLine($"{call}: {JsonSerializer.Serialize(result, json)}");
 
 Print("GenerateAutoCode", await api.GenerateAutoCode(example["AutoCode"], token));
 Print("GenerateAutoCode", await api.GenerateAutoCode(example["AutoCode"], token));
