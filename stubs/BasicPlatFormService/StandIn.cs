@@ -38,6 +38,7 @@ namespace BasicPlatFormService
             Sys_Dept Org(string id) => seed.Orgs.FirstOrDefault(o => o.Dept_Id == id);
             SeedUser User(string id, string tenant = null) => seed.Users.FirstOrDefault(u => u.User_Id == id && (tenant == null || u.Tenant_Id == tenant));
             List<RoleLoginViewModel> RolesOf(SeedUser u) => seed.Roles.Where(r => u.Role_Codes.Contains(r.Role_Code)).ToList();
+            IEnumerable<SeedUser> InTenant(string tenant) => seed.Users.Where(u => u.Tenant_Id == tenant);
             bool HasRole(SeedUser u, string rolecodes) => rolecodes.Split(',').Any(u.Role_Codes.Contains);
             SeedBusiness Business(string tenant, string code) => seed.Businesses.FirstOrDefault(b => b.Tenant_Id == tenant && b.ConfigBusiness.BusinessCode == code);
 
@@ -148,7 +149,7 @@ namespace BasicPlatFormService
             auth.MapGet("/Permission/GetUserInfo", (string userId) => User(userId) is { } u ? Ok(View<UserDetailViewModel>(u)) : Fail($"用户不存在: {userId}"));
             auth.MapGet("/Permission/GetUserInfoById", (string userId, string tenant_id) => User(userId, tenant_id) is { } u ? Ok(View<UserDetailViewModel>(u)) : Fail($"用户不存在: {userId}"));
             api.MapGet("/Permission/GetUserInfoByMobile", (string mobile, string tenant_id) =>
-                seed.Users.FirstOrDefault(u => u.Mobile == mobile && u.Tenant_Id == tenant_id) is { } u ? Ok(View<UserViewModel>(u)) : Fail($"用户不存在: {mobile}"));
+                InTenant(tenant_id).FirstOrDefault(u => u.Mobile == mobile) is { } u ? Ok(View<UserViewModel>(u)) : Fail($"用户不存在: {mobile}"));
             auth.MapGet("/Permission/GetSignPicture", (string userIds) =>
                 Ok(userIds.Split(',').Distinct().Select(id => User(id)).Where(u => u != null).ToDictionary(u => u.User_Id, u => u.Sign_Picture)));
             api.MapGet("/Permission/GetLoginInfo", (string userId, string tenantId) =>
@@ -156,9 +157,9 @@ namespace BasicPlatFormService
 
             // 角色与部门下的人员
             auth.MapGet("/Permission/GetRoleUsersByCode", (string rolecodes, HttpContext http) =>
-                Ok(Views<Role_UserOutPut>(seed.Users.Where(u => u.Tenant_Id == Me(http).Tenant_Id && HasRole(u, rolecodes)))));
+                Ok(Views<Role_UserOutPut>(InTenant(Me(http).Tenant_Id).Where(u => HasRole(u, rolecodes)))));
             api.MapGet("/Permission/GetRoleUsersByCodeNonToken", (string rolecodes, string tenant_id) =>
-                Ok(Views<Role_UserOutPut>(seed.Users.Where(u => u.Tenant_Id == tenant_id && HasRole(u, rolecodes)))));
+                Ok(Views<Role_UserOutPut>(InTenant(tenant_id).Where(u => HasRole(u, rolecodes)))));
             auth.MapGet("/Permission/GetDeptUsersByid", (string deptid) =>
             {
                 if (Org(deptid) == null) return Fail($"部门不存在: {deptid}");
@@ -167,10 +168,9 @@ namespace BasicPlatFormService
             });
             auth.MapGet("/Permission/GetUserDeptInfo", (string deptids) => Ok(Views<UserAndDeptInfoViewModel>(seed.Users.Where(u => deptids.Split(',').Contains(u.Dept_Id)))));
             api.MapGet("/Permission/GetUsersByDeptRole", (string dept_id, string rolecodes, string tenant_id) =>
-                Ok(Views<FormUserViewModel>(seed.Users.Where(u => u.Tenant_Id == tenant_id && u.Dept_Id == dept_id && HasRole(u, rolecodes)))));
+                Ok(Views<FormUserViewModel>(InTenant(tenant_id).Where(u => u.Dept_Id == dept_id && HasRole(u, rolecodes)))));
             auth.MapGet("/Permission/GetContactsList", (string deptId, string search, HttpContext http) =>
-                Ok(Views<GetContactsOutput>(seed.Users.Where(u => u.Tenant_Id == Me(http).Tenant_Id
-                    && (string.IsNullOrEmpty(deptId) || u.Dept_Id == deptId)
+                Ok(Views<GetContactsOutput>(InTenant(Me(http).Tenant_Id).Where(u => (string.IsNullOrEmpty(deptId) || u.Dept_Id == deptId)
                     && (string.IsNullOrEmpty(search) || u.User_Name.Contains(search) || u.Mobile.Contains(search))))));
 
             // 组织
@@ -183,7 +183,7 @@ namespace BasicPlatFormService
             // 自动编码
             auth.MapPost("/AutoCode/GenerateAutoCode", (string code, HttpContext http) => NextAutoCode(Me(http).Tenant_Id, code));
             api.MapPost("/AutoCode/GenerateAutoCodeNoToken", (string tenantId, string code) =>
-                seed.Users.Any(u => u.Tenant_Id == tenantId) ? NextAutoCode(tenantId, code) : Fail($"租户不存在: {tenantId}"));
+                InTenant(tenantId).Any() ? NextAutoCode(tenantId, code) : Fail($"租户不存在: {tenantId}"));
 
             return app;
         }
