@@ -42,10 +42,13 @@ namespace BasicPlatFormService
             bool HasRole(SeedUser u, string rolecodes) => rolecodes.Split(',').Any(u.Role_Codes.Contains);
             SeedBusiness Business(string tenant, string code) => seed.Businesses.FirstOrDefault(b => b.Tenant_Id == tenant && b.ConfigBusiness.BusinessCode == code);
 
+            // 同名字段复制到另一个模型
+            T Copy<T>(object source) => JsonSerializer.SerializeToNode(source, Json).Deserialize<T>(Json);
+
             // 用户的各种视图：用户字段，加上其部门与角色
             T View<T>(SeedUser u)
             {
-                var node = JsonSerializer.SerializeToNode(u, Json).AsObject();
+                var node = Copy<JsonObject>(u);
                 var roles = RolesOf(u);
                 node["role_Id"] = string.Join(",", roles.Select(r => r.Role_Id));
                 node["role_Code"] = string.Join(",", roles.Select(r => r.Role_Code));
@@ -111,7 +114,7 @@ namespace BasicPlatFormService
             auth.MapGet("/SimpleFlow/GetCurrentProcessPhaseType", (string businessInstanceId) => WithInstance(businessInstanceId, i => i.Process.PhaseType));
             api.MapGet("/SimpleFlow/GetBusinessFormList", (string businesscode, string tenant_id) =>
                 Business(tenant_id, businesscode) is { } b
-                    ? Ok(b.BusinessFormList.Select(f => JsonSerializer.SerializeToNode(f, Json).Deserialize<WF_Config_BusinessFormModel>(Json)).ToList())
+                    ? Ok(b.BusinessFormList.Select(Copy<WF_Config_BusinessFormModel>).ToList())
                     : Fail($"业务不存在: {businesscode}"));
             auth.MapPost("/SimpleFlow/SaveBusinessSavedForm", (RuntimeBusinessSavedFormModel model) => WithInstance(model.BusinessInstanceId, i => { i.SavedForms.Add(model); return true; }));
             api.MapPost("/SimpleFlow/SaveBusinessSavedFormNoToken", (RuntimeBusinessSavedFormNoTokenModel model) => WithInstance(model.BusinessInstanceId, i => { i.SavedForms.Add(model); return true; }));
@@ -119,7 +122,7 @@ namespace BasicPlatFormService
             {
                 var me = Me(http);
                 if (filesInfoModel.FirstOrDefault(f => !instances.ContainsKey(f.KeyID ?? "")) is { } missing) return Fail($"业务实例不存在: {missing.KeyID}");
-                var files = filesInfoModel.Select(f => JsonSerializer.SerializeToNode(f, Json).Deserialize<RuntimeFileGroupInstanceModel>(Json)).ToList();
+                var files = filesInfoModel.Select(Copy<RuntimeFileGroupInstanceModel>).ToList();
                 foreach (var file in files)
                 {
                     file.FileID ??= Guid.NewGuid().ToString("N");
