@@ -149,7 +149,7 @@ namespace BasicPlatFormService
                     : Fail($"业务实例不存在: {business_instance_id}"));
 
             // 用户
-            auth.MapGet("/Permission/GetUserInfo", (string userId) => User(userId) is { } u ? Ok(View<UserDetailViewModel>(u)) : Fail($"用户不存在: {userId}"));
+            auth.MapGet("/Permission/GetUserInfo", (string userId, HttpContext http) => User(userId, Me(http).Tenant_Id) is { } u ? Ok(View<UserDetailViewModel>(u)) : Fail($"用户不存在: {userId}"));
             auth.MapGet("/Permission/GetUserInfoById", (string userId, string tenant_id) => User(userId, tenant_id) is { } u ? Ok(View<UserDetailViewModel>(u)) : Fail($"用户不存在: {userId}"));
             api.MapGet("/Permission/GetUserInfoByMobile", (string mobile, string tenant_id) =>
                 InTenant(tenant_id).FirstOrDefault(u => u.Mobile == mobile) is { } u ? Ok(View<UserViewModel>(u)) : Fail($"用户不存在: {mobile}"));

@@ -32,11 +32,12 @@ namespace BelteLin.RPC.Tests
         {
             var unknown = await api.GetUserInfo("nobody", Token);
             var otherTenant = await api.GetUserInfoById("u5", "t1", Token);
+            var otherTenantByToken = await api.GetUserInfo("u5", Token);
 
             Assert.Equal(404, unknown.Code);
             Assert.Contains("nobody", unknown.Message);
             Assert.Null(unknown.Data);
-            Assert.Equal(404, otherTenant.Code);
+            Assert.Equal((404, 404), (otherTenant.Code, otherTenantByToken.Code));
         }
 
         [Fact]
