@@ -1,7 +1,7 @@
 namespace BelteLin.RPC.Model.Development
 {
     /// <summary>
-    /// 企业-部门part1 - 向租户部门中添加用户
+    /// 企业-部门 - 向租户部门中添加用户
     /// </summary>
     public class AddDeptUserByTenantInput
     {
